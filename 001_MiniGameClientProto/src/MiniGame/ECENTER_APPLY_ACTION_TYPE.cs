@@ -1,0 +1,15 @@
+namespace MiniGame
+{
+    /// <summary>
+    /// Starts at 1: JOIN_GAME is 1 through JOIN_GROUP at 6.
+    /// </summary>
+    public enum ECENTER_APPLY_ACTION_TYPE
+    {
+        ECENTER_APPLY_ACTION_TYPE_JOIN_GAME = 1,
+        ECENTER_APPLY_ACTION_TYPE_QIUT_GAME,
+        ECENTER_APPLY_ACTION_TYPE_REBUY,
+        ECENTER_APPLY_ACTION_TYPE_ADDON,
+        ECENTER_APPLY_ACTION_TYPE_JOIN_CLUB,
+        ECENTER_APPLY_ACTION_TYPE_JOIN_GROUP
+    }
+}
