@@ -1019,6 +1019,47 @@ namespace UnityEngine
         }
     }
 
+    /// <summary>
+    /// A web request: with post data it is a POST. It runs in the background; isDone tells when
+    /// it has ended, then bytes holds the answer's body, or error says why there is none.
+    /// </summary>
+    public class WWW : IDisposable
+    {
+        private static System.Net.Http.HttpClient s_Http = new System.Net.Http.HttpClient();
+        private System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage> m_Task;
+
+        public WWW(string url, byte[] postData)
+        {
+            m_Task = s_Http.PostAsync(url, new System.Net.Http.ByteArrayContent(postData));
+        }
+
+        public bool isDone
+        {
+            get { return m_Task.IsCompleted; }
+        }
+
+        public string error
+        {
+            get
+            {
+                if (m_Task.IsFaulted)
+                {
+                    return m_Task.Exception.InnerException.Message;
+                }
+                return m_Task.Result.IsSuccessStatusCode ? null : (int)m_Task.Result.StatusCode + " " + m_Task.Result.ReasonPhrase;
+            }
+        }
+
+        public byte[] bytes
+        {
+            get { return m_Task.Result.Content.ReadAsByteArrayAsync().Result; }
+        }
+
+        public void Dispose()
+        {
+        }
+    }
+
     public class TextAsset : Object
     {
         private byte[] m_Bytes;

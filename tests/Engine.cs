@@ -1,3 +1,5 @@
+using System;
+using System.Diagnostics;
 using UnityEngine;
 using Xunit;
 
@@ -15,5 +17,24 @@ static class Engine
         {
             EngineLoop.Frame(dt);
         }
+    }
+
+    /// <summary>
+    /// Runs frames until the condition holds, for work that waits on the network; false when it
+    /// doesn't within five seconds.
+    /// </summary>
+    public static bool RunUntil(Func<bool> condition)
+    {
+        Stopwatch watch = Stopwatch.StartNew();
+        while (!condition())
+        {
+            if (watch.ElapsedMilliseconds > 5000)
+            {
+                return false;
+            }
+            EngineLoop.Frame(0.02f);
+            System.Threading.Thread.Sleep(2);
+        }
+        return true;
     }
 }

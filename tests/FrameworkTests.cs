@@ -51,15 +51,15 @@ public class FrameworkTests
         Listener high = new Listener { log = log, name = "high", priority = 5 };
         EventDispatcherManager.instance.AttachListener(low, ModelEvent.WakeUp, true);
         EventDispatcherManager.instance.AttachListener(high, ModelEvent.WakeUp, true);
-        EventDispatcherManager.instance.AttachListener(low, MSGID.MSGID_CLIENT_UPDATE_STATUS, true);
-        EventDispatcherManager.instance.AttachListener(low, CMDID.CMDID_GET_GAME_RICH_INFO, true);
+        EventDispatcherManager.instance.AttachListener(low, MSGID.MSGID_TASKSVR_MSG, true);
+        EventDispatcherManager.instance.AttachListener(low, CMDID.CMDID_GET_WORLD_RANK_LIST, true);
 
         EventDispatcherManager.instance.FireEvent(ModelEvent.WakeUp, "a", null);
-        EventDispatcherManager.instance.FireEvent(MSGID.MSGID_CLIENT_UPDATE_STATUS, "b", null);
-        EventDispatcherManager.instance.FireEvent(CMDID.CMDID_GET_GAME_RICH_INFO, "c", null);
+        EventDispatcherManager.instance.FireEvent(MSGID.MSGID_TASKSVR_MSG, "b", null);
+        EventDispatcherManager.instance.FireEvent(CMDID.CMDID_GET_WORLD_RANK_LIST, "c", null);
         Assert.Equal(new[] {
             "high:MODEL:" + (uint)ModelEvent.WakeUp + ":a", "low:MODEL:" + (uint)ModelEvent.WakeUp + ":a",
-            "low:MSGID:" + (uint)MSGID.MSGID_CLIENT_UPDATE_STATUS + ":b", "low:CMDID:" + (uint)CMDID.CMDID_GET_GAME_RICH_INFO + ":c" }, log);
+            "low:MSGID:" + (uint)MSGID.MSGID_TASKSVR_MSG + ":b", "low:CMDID:" + (uint)CMDID.CMDID_GET_WORLD_RANK_LIST + ":c" }, log);
 
         log.Clear();
         high.consume = true;
@@ -68,8 +68,8 @@ public class FrameworkTests
         EventDispatcherManager.instance.FireEvent(ModelEvent.WakeUp, "e", null);
         Assert.Equal(new[] { "high:MODEL:" + (uint)ModelEvent.WakeUp + ":d", "low:MODEL:" + (uint)ModelEvent.WakeUp + ":e" }, log);
         EventDispatcherManager.instance.AttachListener(low, ModelEvent.WakeUp, false);
-        EventDispatcherManager.instance.AttachListener(low, MSGID.MSGID_CLIENT_UPDATE_STATUS, false);
-        EventDispatcherManager.instance.AttachListener(low, CMDID.CMDID_GET_GAME_RICH_INFO, false);
+        EventDispatcherManager.instance.AttachListener(low, MSGID.MSGID_TASKSVR_MSG, false);
+        EventDispatcherManager.instance.AttachListener(low, CMDID.CMDID_GET_WORLD_RANK_LIST, false);
     }
 
     [Fact]

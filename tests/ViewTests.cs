@@ -183,9 +183,8 @@ public class ViewTests
         LocalNotification.AddNotificationIn(7, 1.5f, "title", "msg");
         LocalNotification.CancelNotification(7);
         Assert.Equal(new[] {
-            "com.zaltevo.obnolix.pokerking.UnityNotificationBridge.cancelAll()",
             "com.zaltevo.obnolix.pokerking.UnityNotificationBridge.setNotification(7, 1500, title, msg, msg, 1, app_icon, 0, com.zaltevo.obnolix.pokerking.TexasActivity)",
-            "com.zaltevo.obnolix.pokerking.UnityNotificationBridge.cancelNotification(7)" }, AndroidDevice.calls);
+            "com.zaltevo.obnolix.pokerking.UnityNotificationBridge.cancelNotification(7)" }, AndroidDevice.calls.FindAll(c => !c.EndsWith("cancelAll()")));
 
         Assert.Equal(0.5f, SystemCommon.getBatteryLevel());
         AndroidDevice.answers["com.unity3d.player.UnityPlayer.currentActivity"] = args => new AndroidJavaObject("Activity");

@@ -15,6 +15,19 @@ namespace IxlaRio
             UnityEngine.Debug.Log("[" + tag + "] " + msg);
         }
 
+        /// <summary>
+        /// To the debugger's output only, not the console: for long dumps.
+        /// </summary>
+        public static void DebugWithNoConsoleOutput(string msg)
+        {
+            System.Diagnostics.Debug.WriteLine(msg);
+        }
+
+        public static void Net(string msg)
+        {
+            UnityEngine.Debug.Log("[Net] " + msg);
+        }
+
         public static void Error(string msg)
         {
             UnityEngine.Debug.LogError(msg);

@@ -21,7 +21,7 @@ namespace Texas
 		{
 			base.InitEvent( msgidDic, cmdidDic );
 
-			msgidDic.Add( MSGID.ID_MSG_PUSH_CLIALARMCLOCK, new EventHandler( OnMsgLocalNotify ) );
+			msgidDic.Add( MSGID.MSGID_PUSH_CLI_ALARMCLOCK, new EventHandler( OnMsgLocalNotify ) );
 		}
 
 		private void OnMsgLocalNotify( System.Object param1, System.Object param2 )

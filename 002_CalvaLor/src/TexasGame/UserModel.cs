@@ -50,15 +50,15 @@ namespace TexasGame
         {
             base.InitEvent(msgidDic, cmdidDic, modleEventDic);
             //          消息事件对应的回调函数的执行部分 
-            cmdidDic.Add(CMDID.CMD_ID_HTTP_GET_USER_GAME_RICH_INFO, new EventHandler(httpResponsePlayerInfoOK));
+            cmdidDic.Add(CMDID.CMDID_GET_GAME_RICH_INFO, new EventHandler(httpResponsePlayerInfoOK));
             // Balance responses also drive the premium-currency retry loop in
             // httpResponseBallanceOK. Registering the command here routes those responses to this
             // model.
-            cmdidDic.Add(CMDID.CMD_ID_HTTP_GET_USER_GAME_BALLANCE, new EventHandler(httpResponseBallanceOK));
+            cmdidDic.Add(CMDID.CMDID_GET_GAME_BALLANCE, new EventHandler(httpResponseBallanceOK));
             
             // Batch replies, single replies and pushed updates all arrive under this one message
             // id. OnClientUpdateStatus tells them apart by the wrapper's inner iMsgId.
-            msgidDic.Add(MSGID.ID_CLIENT_UPDATE_STATUS, new EventHandler(OnClientUpdateStatus)); //终端状态改变通知
+            msgidDic.Add(MSGID.MSGID_CLIENT_UPDATE_STATUS, new EventHandler(OnClientUpdateStatus)); //终端状态改变通知
         }
         #endregion
 
@@ -81,7 +81,7 @@ namespace TexasGame
 		# region 玩家信息 和 钱包
 
         public QCoroutiner httpRequestPlayerInfo(long uin, string openId, int gameId = 0) {
-            CMDID cmdId = CMDID.CMD_ID_HTTP_GET_USER_GAME_RICH_INFO;
+            CMDID cmdId = CMDID.CMDID_GET_GAME_RICH_INFO;
             // A request already in flight for this command is shared. The caller gets the same
             // coroutine back, and this call's uin, openId and gameId are not sent.
             if ( IsQCoroutinerRuning( cmdId ) )  {
@@ -182,7 +182,7 @@ namespace TexasGame
         {
             // Unlike httpRequestPlayerInfo, this method does not check for a running coroutine
             // before sending.
-            CMDID cmdId = CMDID.CMD_ID_HTTP_GET_USER_GAME_BALLANCE;
+            CMDID cmdId = CMDID.CMDID_GET_GAME_BALLANCE;
 
             // 设置 请求体
             TGetUserGameBallanceReq req = new TGetUserGameBallanceReq();
@@ -312,7 +312,7 @@ namespace TexasGame
             var sends = new List<byte>(ProtoUtil.JceStructToBytes(req));
 
             HttpClient client = new HttpClient();
-            ProtoUtil.createHttpClient(ref client, sends, CMDID.CMD_ID_HTTP_GET_USER_CORNER_FLAG, BuildConfig.GetHttpServerDomain() + "getgameinfo");
+            ProtoUtil.createHttpClient(ref client, sends, CMDID.CMDID_GET_USER_CORNER_FLAG, BuildConfig.GetHttpServerDomain() + "getgameinfo");
             CoroutineManager.instance.StartCoroutine(client.HttpReq(new HttpClient.HttpClientListener((byte[] bytes) =>
             {
                 onCornerInfoResp(bytes, null);
@@ -375,12 +375,12 @@ namespace TexasGame
             }
 
             req.iGameId = (int)LoginModel.instance.GetGameId();
-            req.iOption = content = 1; //TGTColorFlag = 2 TGTLevelInfo = 1
+            req.iOption = content; //TGTColorFlag = 2 TGTLevelInfo = 1
 
             var sends = new List<byte>(ProtoUtil.JceStructToBytes(req));
 
             HttpClient client = new HttpClient();
-            ProtoUtil.createHttpClient(ref client, sends, CMDID.CMD_ID_HTTP_GET_USER_EXT_BATCH, BuildConfig.GetHttpServerDomain() + "getgameinfo");
+            ProtoUtil.createHttpClient(ref client, sends, CMDID.CMDID_GET_BATCH_USERS_EXT_INFO, BuildConfig.GetHttpServerDomain() + "getgameinfo");
             CoroutineManager.instance.StartCoroutine(client.HttpReq(new HttpClient.HttpClientListener((byte[] bytes) =>
             {
                 onCornerBatchResp(bytes, null);
@@ -440,7 +440,7 @@ namespace TexasGame
             var sends = new List<byte>(ProtoUtil.JceStructToBytes(req));
 
             HttpClient client = new HttpClient();
-            ProtoUtil.createHttpClient(ref client, sends, CMDID.CMD_ID_HTTP_SET_USER_CORNER_FLAG, BuildConfig.GetHttpServerDomain() + "getgameinfo");
+            ProtoUtil.createHttpClient(ref client, sends, CMDID.CMDID_SET_USER_CORNER_FLAG, BuildConfig.GetHttpServerDomain() + "getgameinfo");
             CoroutineManager.instance.StartCoroutine(client.HttpReq(new HttpClient.HttpClientListener((byte[] bytes) =>
             {
                 onCornerSetResp(bytes, null);
@@ -513,7 +513,7 @@ namespace TexasGame
             {//target k和 index 中的key 一一对应
                 if ((int)key == SingletonBaseModel<UserData>.Instance.m_vecCSKey[i]) SingletonBaseModel<UserData>.Instance.m_vecStatus[i] = status;
                 //若存在一个终端状态发生更新 则little青蛙状态更新
-                if (SingletonBaseModel<UserData>.Instance.m_vecStatus[i].iStatus == (int) ClientStatus.E_NOTIFY_STATUS.E_NOTIFY_STATUS_OPEN) flag = true;
+                if (SingletonBaseModel<UserData>.Instance.m_vecStatus[i].iStatus == (int) ClientStatus.E_CLIENT_STATUS.E_CLIENT_STATUS_UPDATE) flag = true;
             }
             return flag;
         }
@@ -524,7 +524,7 @@ namespace TexasGame
         /// <returns></returns>
         public QCoroutiner GetStatusBatchReq()
         { 
-            MSGID msgId = MSGID.ID_CLIENT_UPDATE_STATUS;
+            MSGID msgId = MSGID.MSGID_CLIENT_UPDATE_STATUS;
             // Shares the in-flight coroutine with SendStatusReq, which uses the same message id. A
             // single-key request made during a pending batch gets the batch coroutine back.
             if (IsQCoroutinerRuning(msgId))
@@ -542,7 +542,7 @@ namespace TexasGame
             GetClientStatusIndex(req.vCSKey, req.vIndex);
 
             ClientStatus.TCSDataWrap wrap = new ClientStatus.TCSDataWrap();
-            wrap.iMsgId = (int)ClientStatus.E_CLIENT_STATUS_MSGID.E_CMD_GET_STATUS_BATCH_REQ;
+            wrap.iMsgId = ClientStatus.Const.CLIENT_STATUS_CMD_GET_STATUS_BATCH;
             wrap.vData = new List<byte>(ProtoUtil.JceStructToBytes(req));
 
             return SendMsg(msgId, wrap, true, true, true, true);
@@ -554,7 +554,7 @@ namespace TexasGame
         /// <returns></returns>
         public QCoroutiner SendStatusReq(ClientStatus.E_CLIENT_STATUS_KEY key)
         {
-            MSGID msgId = MSGID.ID_CLIENT_UPDATE_STATUS;
+            MSGID msgId = MSGID.MSGID_CLIENT_UPDATE_STATUS;
 
             if (IsQCoroutinerRuning(msgId)) {
                 return GetQCoroutiner(msgId);
@@ -582,7 +582,7 @@ namespace TexasGame
             }
 
             ClientStatus.TCSDataWrap wrap = new ClientStatus.TCSDataWrap();
-            wrap.iMsgId = (int)ClientStatus.E_CLIENT_STATUS_MSGID.E_CMD_GET_STATUS_REQ;
+            wrap.iMsgId = ClientStatus.Const.CLIENT_STATUS_CMD_GET_STATUS;
             wrap.vData = new List<byte>(ProtoUtil.JceStructToBytes(req));
 
             return SendMsg(msgId, wrap, true, true, true, true);
@@ -597,7 +597,7 @@ namespace TexasGame
             {
                 JceInputStream bis = new JceInputStream(wrap.vData.ToArray());
 
-                if (wrap.iMsgId == (int)ClientStatus.E_CLIENT_STATUS_MSGID.E_CMD_GET_STATUS_BATCH_RSP)
+                if (wrap.iMsgId == ClientStatus.Const.CLIENT_STATUS_CMD_GET_STATUS_BATCH)
                 {
                     ClientStatus.TGetStatusBatchRsp msgResp = new ClientStatus.TGetStatusBatchRsp();
                     msgResp.ReadFrom(bis);
@@ -606,7 +606,7 @@ namespace TexasGame
                     //获得批量状态回包就行drop出描述信息给其他逻辑层 消息总线
                     MessageBus.Post<ClientStatus.TGetStatusBatchRsp>(msgResp);
                 }
-                else if (wrap.iMsgId == (int)ClientStatus.E_CLIENT_STATUS_MSGID.E_CMD_GET_STATUS_RSP)
+                else if (wrap.iMsgId == ClientStatus.Const.CLIENT_STATUS_CMD_GET_STATUS)
                 {
                     // Single replies and pushed updates patch one cached entry in place. The batch
                     // reply instead replaces both lists.
@@ -617,7 +617,7 @@ namespace TexasGame
                     //获得批量状态回包就行drop出描述信息给其他逻辑层 消息总线
                     MessageBus.Post<ClientStatus.TGetStatusRsp>(msgResp);
                 }
-                else if (wrap.iMsgId == (int)ClientStatus.E_CLIENT_STATUS_MSGID.E_CMD_STATUS_UPDATE_MSG)
+                else if (wrap.iMsgId == ClientStatus.Const.CLIENT_STATUS_CMD_NOTIFY)
                 {
                     ClientStatus.TUpdateMsg msgResp = new ClientStatus.TUpdateMsg();
                     msgResp.ReadFrom(bis);
