@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Texas;
 
 namespace LaiziFantasy
 {
@@ -958,7 +959,7 @@ namespace LaiziFantasy
 
             List<Card> tmpCardList = new List<Card>();
             // Builds runs one card at a time and abandons a branch once the partial list is no
-            // longer a straight.
+            // longer a straight. Every fifth card is tried, as a run of one suit is turned down.
             for (int i = 0; i < cardData.sortByValueList.Count - 4; ++i)
             {
                 tmpCardList.Clear();
@@ -1029,7 +1030,6 @@ namespace LaiziFantasy
                                 else
                                 {
                                     tmpCardList.RemoveAt(tmpCardList.Count - 1);
-                                    break;
                                 }
                             }
 
@@ -1150,8 +1150,7 @@ namespace LaiziFantasy
                 tmpAddCardList.AddRange(cardData.sameColorCardListDict[i]);
 
                 // Enumerates every five-card combination in index order; for example, 7 candidates
-                // give 21. FlushGroup.IsCardType filters each one, and only the innermost loop
-                // stops at its first rejection.
+                // give 21. FlushGroup.IsCardType filters each one.
                 for (int j = 0; j < tmpAddCardList.Count - 4; ++j)
                 {
                     tmpCardList.Clear();
@@ -1189,7 +1188,6 @@ namespace LaiziFantasy
                                     else
                                     {
                                         tmpCardList.RemoveAt(tmpCardList.Count - 1);
-                                        break;
                                     }
                                 }
 
