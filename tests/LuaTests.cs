@@ -2,20 +2,22 @@ using System;
 using IxlaRio;
 using LuaInterface;
 using MiniGameLuaProto;
+using UnityEngine;
 using Xunit;
 
 public class LuaTests : IDisposable
 {
-    LuaState lua = new LuaState();
+    GameObject root = new GameObject("GameSystem");
+    LuaState lua;
 
     public LuaTests()
     {
-        LuaBinder.Bind(lua);
+        lua = root.AddComponent<GameSystem>().luaState;
     }
 
     public void Dispose()
     {
-        lua.Dispose();
+        UnityEngine.Object.Destroy(root);
     }
 
     [Fact]
