@@ -1,0 +1,9 @@
+namespace FennoDor.Battle
+{
+    /// <summary>
+    /// What an AnimEventHandler receives with an animation event.
+    /// </summary>
+    public class AnimEvtParam
+    {
+    }
+}
