@@ -222,6 +222,8 @@ namespace MiniGameHttpProto
         CMDID_SECURITY_VERIFY_CAPTCHA = 1201,
 
         // 功能
+        // No command carried the task server's TMsgRequestTaskData; 1300 is free at the task group's head.
+        GAME_TASK_CMD = 1300,
         CMDID_GET_TASK_LIST = 1301,   
         CMDID_GET_TASK_STATUS = 1302,
         CMDID_GET_TASK_REWARD = 1303,

@@ -78,8 +78,8 @@ namespace Texas
             req.iTimeStamp = 0;
 
             TMsgTaskMsg taskMsg = new TMsgTaskMsg();
-            taskMsg.sTaskMsgID = (short)TaskMsgID.GLORY_DETAIL_CFG_REQ;
-            taskMsg.sMsgType = (short)TaskMsgType.TASK_MSGTYPE_REQUEST;
+            taskMsg.sTaskMsgID = (short)Const_Task_Glory.GET_GLORY_DETAIL_INFO;
+            taskMsg.sMsgType = (short)MSGTYPE.MSGTYPE_REQUEST;
             taskMsg.vecMsgData = new List<byte>(ProtoUtil.JceStructToBytes(req));
 
             TMsgRequestTaskData reqTaskData = new TMsgRequestTaskData();
@@ -103,8 +103,8 @@ namespace Texas
             req.lUin = m_uin;
 
             TMsgTaskMsg taskMsg = new TMsgTaskMsg();
-            taskMsg.sTaskMsgID = (short)TaskMsgID.GET_USER_GLORY_PROGRESS_REQ;
-            taskMsg.sMsgType = (short)TaskMsgType.TASK_MSGTYPE_REQUEST;
+            taskMsg.sTaskMsgID = (short)Const_Task_Glory.GET_USER_GLORY_PROGRESS;
+            taskMsg.sMsgType = (short)MSGTYPE.MSGTYPE_REQUEST;
             taskMsg.vecMsgData = new List<byte>(ProtoUtil.JceStructToBytes(req));
 
             TMsgRequestTaskData reqTaskData = new TMsgRequestTaskData();
@@ -125,8 +125,8 @@ namespace Texas
             req.vecTaskID.Add(taskID);
 
             TMsgTaskMsg taskMsg = new TMsgTaskMsg();
-            taskMsg.sTaskMsgID = (short)TaskMsgID.RECEIVE_USER_GLORY_REWARD_REQ;
-            taskMsg.sMsgType = (short)TaskMsgType.TASK_MSGTYPE_REQUEST;
+            taskMsg.sTaskMsgID = (short)Const_Task_Glory.GET_USER_GLORY;
+            taskMsg.sMsgType = (short)MSGTYPE.MSGTYPE_REQUEST;
             taskMsg.vecMsgData = new List<byte>(ProtoUtil.JceStructToBytes(req));
 
             TMsgRequestTaskData reqTaskData = new TMsgRequestTaskData();
@@ -143,8 +143,8 @@ namespace Texas
             req.sGameID = LoginModel.instance.GetGameId();
 
             TMsgTaskMsg taskMsg = new TMsgTaskMsg();
-            taskMsg.sTaskMsgID = (short)TaskMsgID.GET_USER_GLORY_UNRECVED_FLAG_REQ;
-            taskMsg.sMsgType = (short)TaskMsgType.TASK_MSGTYPE_REQUEST;
+            taskMsg.sTaskMsgID = (short)Const_Task_Glory.GET_USER_GLORY_UNRECVED_FLAG;
+            taskMsg.sMsgType = (short)MSGTYPE.MSGTYPE_REQUEST;
             taskMsg.vecMsgData = new List<byte>(ProtoUtil.JceStructToBytes(req));
 
             TMsgRequestTaskData reqTaskData = new TMsgRequestTaskData();
@@ -177,25 +177,25 @@ namespace Texas
 
             inputStream = new JceInputStream(taskMsg.vecMsgData.ToArray());
 
-            if (taskMsg.sTaskMsgID == (short)TaskMsgID.GET_USER_GLORY_UNRECVED_FLAG_RSP)
+            if (taskMsg.sTaskMsgID == (short)Const_Task_Glory.GET_USER_GLORY_UNRECVED_FLAG)
             {
                 TGetUserGloryUnRecvedFlagResp msg = new TGetUserGloryUnRecvedFlagResp();
                 msg.ReadFrom(inputStream);
                 onGetGloryUnRecvedFlagResp(msg);
             }
-            else if (taskMsg.sTaskMsgID == (short)TaskMsgID.GET_USER_GLORY_PROGRESS_RSP)
+            else if (taskMsg.sTaskMsgID == (short)Const_Task_Glory.GET_USER_GLORY_PROGRESS)
             {
                 TGetUserGloryProgressRsp msg = new TGetUserGloryProgressRsp();
                 msg.ReadFrom(inputStream);
                 onGetGloryProgressResp(msg);
             }
-            else if(taskMsg.sTaskMsgID == (short)TaskMsgID.GLORY_DETAIL_CFG_RSP)
+            else if(taskMsg.sTaskMsgID == (short)Const_Task_Glory.GET_GLORY_DETAIL_INFO)
             {
                 TGetGloryDetailRsp msg = new TGetGloryDetailRsp();
                 msg.ReadFrom(inputStream);
                 onGetGloryConfigRsp(msg);
             }
-            else if (taskMsg.sTaskMsgID == (short)TaskMsgID.RECEIVE_USER_GLORY_REWARD_RSP)
+            else if (taskMsg.sTaskMsgID == (short)Const_Task_Glory.GET_USER_GLORY)
             {
                 TReceiveUserGloryRsp msg = new TReceiveUserGloryRsp();
                 msg.ReadFrom(inputStream);
@@ -203,7 +203,7 @@ namespace Texas
                 getRewardMsg.rsp = msg;
                 MessageBus.Post<GetGloryRewardMsg>(getRewardMsg);
             }
-            else if (taskMsg.sTaskMsgID == (short)TaskMsgID.REPORT_EVENT_2_SERVER_RSP)
+            else if (taskMsg.sTaskMsgID == (short)Const_Task_Glory.REPORT_EVENT_TO_SERVER)
             {
                 // The report reply is read but nothing is done with it.
                 TReportEvent2ServerRsp msg = new TReportEvent2ServerRsp();
@@ -314,8 +314,8 @@ namespace Texas
 
             foreach(TGameTaskDetailInfo detailInfo in vecGameTaskDetailInfo)
             {
-                // Skips tasks whose reward type is below REWARD_ACTION_GLORY_START_COUNT.
-                if (detailInfo.sRewardType < (short)REWARD_ACTION_TYPE.REWARD_ACTION_GLORY_START_COUNT)
+                // Skips tasks whose reward type is below GLORY_ACTION_TYPE_GROWTT.
+                if (detailInfo.sRewardType < (short)REWARD_ACTION_TYPE.GLORY_ACTION_TYPE_GROWTT)
                 {
                     continue;
                 }
@@ -329,19 +329,19 @@ namespace Texas
                 rewardItemProp.iRewardType = detailInfo.sRewardType;
                 // Only these four reward types get an eGloryType; any other type keeps the
                 // default.
-                if (detailInfo.sRewardType == (short)REWARD_ACTION_TYPE.REWARD_ACTION_WIN_CNT)
+                if (detailInfo.sRewardType == (short)REWARD_ACTION_TYPE.GLORY_ACTION_TYPE_GROWTT)
                 {
                     rewardItemProp.eGloryType = E_GLORY_TYPE.E_GLORY_TYPE_FH;
                 }
-                else if (detailInfo.sRewardType == (short)REWARD_ACTION_TYPE.REWARD_ACTION_WIN_STRESS_CNT)
+                else if (detailInfo.sRewardType == (short)REWARD_ACTION_TYPE.GLORY_ACTION_TYPE_HARDWORK)
                 {
                     rewardItemProp.eGloryType = E_GLORY_TYPE.E_GLORY_TYPE_QL;
                 }
-                else if (detailInfo.sRewardType == (short)REWARD_ACTION_TYPE.REWARD_ACTION_CAIS_WIN_CNT)
+                else if (detailInfo.sRewardType == (short)REWARD_ACTION_TYPE.GLORY_ACTION_TYPE_BANKERS)
                 {
                     rewardItemProp.eGloryType = E_GLORY_TYPE.E_GLORY_TYPE_DS;
                 }
-                else if (detailInfo.sRewardType == (short)REWARD_ACTION_TYPE.REWARD_ACTION_WIN_INCOME)
+                else if (detailInfo.sRewardType == (short)REWARD_ACTION_TYPE.GLORY_ACTION_TYPE_ATHLETICS)
                 {
                     rewardItemProp.eGloryType = E_GLORY_TYPE.E_GLORY_TYPE_JJ;
                 }
@@ -459,28 +459,28 @@ namespace Texas
                     // Badges of any other reward type are created but added to no list.
                     switch ((REWARD_ACTION_TYPE)detailInfo.sRewardType)
                     {
-                        case REWARD_ACTION_TYPE.REWARD_ACTION_WIN_CNT:
+                        case REWARD_ACTION_TYPE.GLORY_ACTION_TYPE_GROWTT:
                             gloryIconItemProp.eGloryType = E_GLORY_TYPE.E_GLORY_TYPE_FH;
                             gloryIconItemProp.strPanelHint = TextDatabase.Get("Texas_GloryViewModel_1") + getNumString(kv.Key);
                             gloryIconItemProp.strShareTitle = TextDatabase.Get("Texas_GloryViewModel_2");
                             gloryIconItemProp.strShareNum = getNumString(kv.Key);
                             m_mapGloryIconItemPorps[E_GLORY_TYPE.E_GLORY_TYPE_FH].Add(gloryIconItemProp);
                             break;
-                        case REWARD_ACTION_TYPE.REWARD_ACTION_WIN_STRESS_CNT:
+                        case REWARD_ACTION_TYPE.GLORY_ACTION_TYPE_HARDWORK:
                             gloryIconItemProp.eGloryType = E_GLORY_TYPE.E_GLORY_TYPE_QL;
                             gloryIconItemProp.strPanelHint = TextDatabase.Get("Texas_GloryViewModel_3") + getNumString(kv.Key) + TextDatabase.Get("Texas_GloryViewModel_4"); 
                             gloryIconItemProp.strShareTitle = TextDatabase.Get("Texas_GloryViewModel_5");
                             gloryIconItemProp.strShareNum = getNumString(kv.Key) +TextDatabase.Get("Texas_GloryViewModel_6");
                             m_mapGloryIconItemPorps[E_GLORY_TYPE.E_GLORY_TYPE_QL].Add(gloryIconItemProp);
                             break;
-                        case REWARD_ACTION_TYPE.REWARD_ACTION_CAIS_WIN_CNT:
+                        case REWARD_ACTION_TYPE.GLORY_ACTION_TYPE_BANKERS:
                             gloryIconItemProp.eGloryType = E_GLORY_TYPE.E_GLORY_TYPE_DS;
                             gloryIconItemProp.strPanelHint = TextDatabase.Get("Texas_GloryViewModel_7") + getNumString(kv.Key) + TextDatabase.Get("Texas_GloryViewModel_8");
                             gloryIconItemProp.strShareTitle = TextDatabase.Get("Texas_GloryViewModel_9");
                             gloryIconItemProp.strShareNum = getNumString(kv.Key) + TextDatabase.Get("Texas_GloryViewModel_10");
                             m_mapGloryIconItemPorps[E_GLORY_TYPE.E_GLORY_TYPE_DS].Add(gloryIconItemProp);
                             break;
-                        case REWARD_ACTION_TYPE.REWARD_ACTION_WIN_INCOME:
+                        case REWARD_ACTION_TYPE.GLORY_ACTION_TYPE_ATHLETICS:
                             gloryIconItemProp.eGloryType = E_GLORY_TYPE.E_GLORY_TYPE_JJ;
                             gloryIconItemProp.strPanelHint = TextDatabase.Get("Texas_GloryViewModel_11") + getNumString(kv.Key) + TextDatabase.Get("Texas_GloryViewModel_12");
                             gloryIconItemProp.strShareTitle = TextDatabase.Get("Texas_GloryViewModel_13");
@@ -641,21 +641,20 @@ namespace Texas
         }
 
         /// <summary>
-        /// Uses integer division before converting to Double, so the fraction is dropped. 150000000
-        /// gives "1" plus unit 15, 25000 gives "2" plus unit 16, and 9999 stays "9999". Negative
-        /// numbers are printed unchanged.
+        /// Divides as Double, so the fraction is kept. 150000000 gives "1.5" plus unit 15, 25000
+        /// gives "2.5" plus unit 16, and 9999 stays "9999". Negative numbers are printed unchanged.
         /// </summary>
         private string getNumString(long num)
         {
             string str;
             if (num >= 100000000L)
             {
-                Double dNum = num / 100000000L;
+                Double dNum = (Double)num / 100000000L;
                 str = dNum.ToString() + TextDatabase.Get("Texas_GloryViewModel_15");
             }
             else if (num >= 10000L)
             {
-                Double dNum = num / 10000L;
+                Double dNum = (Double)num / 10000L;
                 str = dNum.ToString() + TextDatabase.Get("Texas_GloryViewModel_16");
             }
             else

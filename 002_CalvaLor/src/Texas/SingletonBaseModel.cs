@@ -127,10 +127,10 @@ namespace Texas
         /// Posts req to the game server as the command cmdId. The QCoroutiner is done when the
         /// answer has been handled or the request has failed; with bTimeOut it is also done, and
         /// isTimeOut, once REQ_TIMEOUT seconds pass without an answer. bShowErr logs a failure as
-        /// an error. Unless bParallel, a request of the same command still out is given back
+        /// an error. With bParallel false, a request of the same command still out is given back
         /// instead of sending another.
         /// </summary>
-        protected QCoroutiner SendMsg(CMDID cmdId, JceStruct req, bool bTimeOut = true, bool bShowErr = true, bool bParallel = false)
+        protected QCoroutiner SendMsg(CMDID cmdId, JceStruct req, bool bTimeOut = true, bool bShowErr = true, bool bParallel = true)
         {
             if (!bParallel && IsQCoroutinerRuning(cmdId))
             {
