@@ -63,6 +63,7 @@ namespace UnityEngine.UI
     public class Text : MaskableGraphic
     {
         public string text = string.Empty;
+        public int fontSize = 14;
     }
 
     public class Selectable : Behaviour

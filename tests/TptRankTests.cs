@@ -1,0 +1,235 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using GameServerStandIn;
+using IxlaRio;
+using MiniGame;
+using MiniGame.TPTRank;
+using MiniGameClientProto;
+using MiniGameHttpProto;
+using MiniGameLuaProto;
+using Texas;
+using TexasGame;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+using Object = UnityEngine.Object;
+
+public class TptRankTests : IDisposable
+{
+    GameServer server = new GameServer();
+    GameObject canvas;
+
+    public TptRankTests()
+    {
+        BuildConfig.settings["HttpServerDomain"] = server.domain;
+        LoginModel.instance.uin = 10001;
+        UserData.Instance.m_tUserGameInfo = new TUserGameInfo { strName = "ann" };
+        canvas = UiObject("Canvas");
+        PutPrefabs();
+        TptGameRankModel.instance.rankReset();
+        // The lobby's Lua button answer: both boards on, with their ids and reward tiers.
+        TGetLuaButtonRsp button = new TGetLuaButtonRsp { mapRankInfo = new Dictionary<int, List<TRankDetailDescInfo>> { { 0, Desc(7) }, { 1, Desc(8) } } };
+        EventDispatcherManager.instance.FireEvent(MSGID.MSGID_LUA_UNIVERSAL_PACKAGE, ProtoUtil.JceStructToBytes(Lua(E_LUA_UNIVERSAL_CMD.E_CMD_OPER_GET_LUA_BUTTON, button)), null);
+    }
+
+    public void Dispose()
+    {
+        Object.Destroy(canvas);
+        server.Dispose();
+        // The view's SafeAreaRootAdapter fixed the screen type from this device; later tests
+        // detect it from theirs.
+        CalvaLor.SpecialScreenAdapter.SetScreenType(CalvaLor.SpecialScreenAdapter.SpecialScreenType.Unknow);
+    }
+
+    static List<TRankDetailDescInfo> Desc(int rankId)
+    {
+        List<TRankRewardInfo> tiers = new List<TRankRewardInfo>();
+        for (int i = 0; i < 3; i++)
+        {
+            tiers.Add(new TRankRewardInfo { sRewardName = "prize" + i, sRewardUrl = "url" + i, iPlaceStart = i + 1, iPlaceEnd = i + 1 });
+        }
+        return new List<TRankDetailDescInfo> { new TRankDetailDescInfo { iRankId = rankId, vecRewardInfo = tiers } };
+    }
+
+    static TLuaUniversalPackage Lua(E_LUA_UNIVERSAL_CMD cmd, Wup.Jce.JceStruct body)
+    {
+        return new TLuaUniversalPackage { stUserUID = new TPlayerUID(), iCmdID = (int)cmd, sBody = Convert.ToBase64String(ProtoUtil.JceStructToBytes(body)) };
+    }
+
+    static TGetWorldRankListResp Board(int selfRank, params string[] names)
+    {
+        List<TRankInfo> rows = new List<TRankInfo>();
+        foreach (string name in names)
+        {
+            rows.Add(new TRankInfo { stUid = new TUid(), sNickName = name });
+        }
+        return new TGetWorldRankListResp {
+            mapWorldRankList = new Dictionary<int, List<TRankInfo>> { { 0, rows } },
+            mapSelfWorldRank = new Dictionary<int, TRankInfo> { { 0, new TRankInfo { stUid = new TUid(), iRank = selfRank, lValue = 30 } } } };
+    }
+
+    static T LastRequest<T>(GameServer server) where T : Wup.Jce.JceStruct, new()
+    {
+        THttpPackage sent = (THttpPackage)server.requests[server.requests.Count - 1];
+        return ProtoUtil.BytesToJceStruct<T>(sent.vecData.ToArray());
+    }
+
+    static GameObject UiObject(string name, Transform parent = null)
+    {
+        GameObject go = new GameObject(name);
+        go.AddComponent<RectTransform>();
+        if (parent != null)
+        {
+            go.transform.SetParent(parent, false);
+        }
+        return go;
+    }
+
+    /// <summary>
+    /// The prefabs, engine data that the test builds as the editor would: the spinner, the rank
+    /// view with a child for each UI field (three for an array), the reward and message panels.
+    /// </summary>
+    static void PutPrefabs()
+    {
+        GameObject busy = UiObject("BusyAnimation");
+        busy.SetActive(false);
+        BusyAnimation spinner = busy.AddComponent<BusyAnimation>();
+        spinner.m_tips = UiObject("tips", busy.transform).AddComponent<Text>();
+        spinner.m_content = UiObject("content", busy.transform);
+        spinner.m_content.AddComponent<InvisibleImage>();
+        Resources.Add("Texas/Common/BusyAnimation", busy);
+
+        GameObject prefab = UiObject("TPTGameRank");
+        prefab.SetActive(false);
+        GameTPTRankView view = prefab.AddComponent<GameTPTRankView>();
+        foreach (FieldInfo f in typeof(GameTPTRankView).GetFields(BindingFlags.Public | BindingFlags.Instance))
+        {
+            Type t = f.FieldType.IsArray ? f.FieldType.GetElementType() : f.FieldType;
+            if (!typeof(Object).IsAssignableFrom(t))
+            {
+                continue;
+            }
+            Array slots = Array.CreateInstance(t, 3);
+            for (int i = 0; i < slots.Length; i++)
+            {
+                GameObject go = UiObject(f.Name + i, prefab.transform);
+                slots.SetValue(t == typeof(GameObject) ? (object)go : go.AddComponent(t), i);
+            }
+            f.SetValue(view, f.FieldType.IsArray ? slots : slots.GetValue(0));
+        }
+        view.selfRankName.GetComponent<RectTransform>().sizeDelta = new Vector2(200, 30);
+        view.DrawRewardBtn.gameObject.AddComponent<Image>();
+        view.DrawRewardBtn.gameObject.AddComponent<TweenBtnScale>();
+        foreach (BaseGrid grid in new[] { view.ActiveTabGrid, view.RichTabGrid })
+        {
+            grid.itemRender = UiObject("row", grid.transform).AddComponent<ItemRender>();
+            grid.itemRender.gameObject.SetActive(false);
+        }
+        Resources.Add("Texas/TPTGameRank/TPTGameRank", prefab);
+
+        GameObject reward = UiObject("RewardAniPanel");
+        reward.SetActive(false);
+        RewardAniPanel panel = reward.AddComponent<RewardAniPanel>();
+        panel.giftNames = new[] { UiObject("name", reward.transform).AddComponent<Text>() };
+        panel.giftImages = new[] { UiObject("icon", reward.transform).AddComponent<ImageDownload>() };
+        panel.okBtn = UiObject("ok", reward.transform);
+        Resources.Add(PopPanelPathConst.RewardAniPanelPath, reward);
+
+        GameObject info = UiObject("InfoPanel");
+        info.SetActive(false);
+        info.AddComponent<InfoPanel>().infoText = UiObject("text", info.transform).AddComponent<Text>();
+        Resources.Add(InfoPanel.InfoPanelPath, info);
+    }
+
+    static GameTPTRankView Open()
+    {
+        return PopUpManager.Instance.AddUiLayerPopUp(PopPanelPathConst.TPTRankViewPath, 10, string.Empty).GetComponent<GameTPTRankView>();
+    }
+
+    static string[] Rows(BaseGrid grid)
+    {
+        return Array.ConvertAll(grid.GetComponentsInChildren<ItemRender>(), r => ((TRankInfo)r.data).sNickName);
+    }
+
+    [Fact]
+    public void ViewShowsBoardsSwitchesBoardAndDraws()
+    {
+        server.SetReply((int)CMDID.CMDID_GET_WORLD_RANK_LIST, Board(7, "a", "b"));
+        GameTPTRankView view = Open();
+        Assert.True(Engine.RunUntil(() => Rows(view.ActiveTabGrid).Length == 2));
+        Assert.Equal(new[] { "a", "b" }, Rows(view.ActiveTabGrid));
+        Assert.Equal(0, view.OffestObject.transform.childCount);
+        Assert.Equal(7, LastRequest<TGetWorldRankListReq>(server).shReqRankType);
+        Assert.Equal("7", view.selfRankText.text);
+        Assert.Equal("ann", view.selfRankName.text);
+        Assert.Equal("prize2", view.RewardInfoName[2].text);
+        Assert.Equal("url2", view.RewardInfoImage[2].getCurUrl());
+
+        server.SetReply((int)CMDID.CMDID_GET_WORLD_RANK_LIST, Board(0, "c"));
+        view.RichTabToggle.isOn = true;
+        Assert.Equal(1, view.OffestObject.transform.childCount);
+        Assert.True(Engine.RunUntil(() => Rows(view.RichTabGrid).Length == 1));
+        Assert.Equal(0, view.OffestObject.transform.childCount);
+        Assert.Equal("c", Rows(view.RichTabGrid)[0]);
+        Assert.False(view.ActTabGridPanel.activeSelf);
+        Assert.Equal(8, LastRequest<TGetWorldRankListReq>(server).shReqRankType);
+        Assert.Equal("Texas_GameTPTRankView_9", view.selfRankText.text);
+
+        // The reward list's MD5 from the reward info answer goes with the draw.
+        TPTGetRewardInfoMsg rewardInfo = null;
+        Func<TPTGetRewardInfoMsg, bool> onInfo = m => { rewardInfo = m; return false; };
+        MessageBus.Register(onInfo);
+        server.SetReply((int)MSGID.MSGID_LUA_UNIVERSAL_PACKAGE, Lua(E_LUA_UNIVERSAL_CMD.E_CMD_OPER_GET_SHOPPING_REWARD_INFO, new TGetShoppingRewardRsp { vecReward = new List<TDrawReward>(), sMD5 = "m5" }));
+        TptGameRankModel.instance.sendGetShoppingRewardRequest();
+        Assert.True(Engine.RunUntil(() => rewardInfo != null));
+        MessageBus.UnRegister(onInfo);
+
+        TShoppingRewardInfo prize = new TShoppingRewardInfo { iRewardIconNo = 1, sRewardStr = "gold" };
+        server.SetReply((int)MSGID.MSGID_LUA_UNIVERSAL_PACKAGE, Lua(E_LUA_UNIVERSAL_CMD.E_CMD_OPER_SHOPPING_LOTTERY_DRAW, new TDrawShoppingRewardRsp { vecReward = new List<TShoppingRewardInfo> { prize }, uLotteryDrawCount = 2 }));
+        view.DrawRewardOnce();
+        Assert.False(view.DrawRewardBtn.interactable);
+        Assert.True(Engine.RunUntil(() => Object.FindObjectsOfType<RewardAniPanel>().Length == 1));
+        RewardAniPanel shown = Object.FindObjectsOfType<RewardAniPanel>()[0];
+        Assert.Equal("gold", shown.giftNames[0].text);
+        Assert.False(shown.okBtn.activeSelf);
+        Assert.True(view.DrawRewardBtn.interactable);
+        TLuaUniversalPackage sent = LastRequest<TLuaUniversalPackage>(server);
+        Assert.Equal("m5", ProtoUtil.BytesToJceStruct<TDrawShoppingRewardReq>(Convert.FromBase64String(sent.sBody)).sMD5);
+    }
+
+    [Fact]
+    public void UnansweredRequestTimesOutClosingSpinnerAndView()
+    {
+        GameTPTRankView view = Open();
+        Engine.Frames(1);
+        GameObject spinner = view.OffestObject.transform.GetChild(0).gameObject;
+        Assert.True(Engine.RunUntil(() => view == null));
+        Assert.True(spinner == null);
+        Assert.Equal("Texas_GameTPTRankView_20", Object.FindObjectsOfType<InfoPanel>()[0].infoText.text);
+    }
+
+    [Fact]
+    public void TextsComeFromTheLoadedTableElseAreTheirKeysAndTipsAreDrawnAtRandom()
+    {
+        TextDatabase.Load("Texas_LGame_1=text one\nTexas_LGame_265=tip one");
+        try
+        {
+            Assert.Equal("text one", LGame.GAME_COIN);
+            Assert.Equal("Texas_LGame_2", LGame.FRIEND_ROOM_COIN);
+            HashSet<string> tips = new HashSet<string>();
+            for (int i = 0; i < 3000; i++)
+            {
+                tips.Add(LGame.chooseOneTip());
+            }
+            Assert.Equal(139, tips.Count);
+            Assert.Contains("tip one", tips);
+            Assert.Contains("Texas_LGame_403", tips);
+            Assert.DoesNotContain("Texas_LGame_265", tips);
+        }
+        finally
+        {
+            TextDatabase.Load(string.Empty);
+        }
+    }
+}
