@@ -25,7 +25,7 @@ public class TptRankTests : IDisposable
         BuildConfig.settings["HttpServerDomain"] = server.domain;
         LoginModel.instance.uin = 10001;
         UserData.Instance.m_tUserGameInfo = new TUserGameInfo { strName = "ann" };
-        canvas = UiObject("Canvas");
+        canvas = Engine.UiObject("Canvas");
         PutPrefabs();
         TptGameRankModel.instance.rankReset();
         // The lobby's Lua button answer: both boards on, with their ids and reward tiers.
@@ -75,32 +75,14 @@ public class TptRankTests : IDisposable
         return ProtoUtil.BytesToJceStruct<T>(sent.vecData.ToArray());
     }
 
-    static GameObject UiObject(string name, Transform parent = null)
-    {
-        GameObject go = new GameObject(name);
-        go.AddComponent<RectTransform>();
-        if (parent != null)
-        {
-            go.transform.SetParent(parent, false);
-        }
-        return go;
-    }
-
     /// <summary>
     /// The prefabs, engine data that the test builds as the editor would: the spinner, the rank
     /// view with a child for each UI field (three for an array), the reward and message panels.
     /// </summary>
     static void PutPrefabs()
     {
-        GameObject busy = UiObject("BusyAnimation");
-        busy.SetActive(false);
-        BusyAnimation spinner = busy.AddComponent<BusyAnimation>();
-        spinner.m_tips = UiObject("tips", busy.transform).AddComponent<Text>();
-        spinner.m_content = UiObject("content", busy.transform);
-        spinner.m_content.AddComponent<InvisibleImage>();
-        Resources.Add("Texas/Common/BusyAnimation", busy);
-
-        GameObject prefab = UiObject("TPTGameRank");
+        Engine.PutBusyPrefab();
+        GameObject prefab = Engine.UiObject("TPTGameRank");
         prefab.SetActive(false);
         GameTPTRankView view = prefab.AddComponent<GameTPTRankView>();
         foreach (FieldInfo f in typeof(GameTPTRankView).GetFields(BindingFlags.Public | BindingFlags.Instance))
@@ -113,7 +95,7 @@ public class TptRankTests : IDisposable
             Array slots = Array.CreateInstance(t, 3);
             for (int i = 0; i < slots.Length; i++)
             {
-                GameObject go = UiObject(f.Name + i, prefab.transform);
+                GameObject go = Engine.UiObject(f.Name + i, prefab.transform);
                 slots.SetValue(t == typeof(GameObject) ? (object)go : go.AddComponent(t), i);
             }
             f.SetValue(view, f.FieldType.IsArray ? slots : slots.GetValue(0));
@@ -123,22 +105,22 @@ public class TptRankTests : IDisposable
         view.DrawRewardBtn.gameObject.AddComponent<TweenBtnScale>();
         foreach (BaseGrid grid in new[] { view.ActiveTabGrid, view.RichTabGrid })
         {
-            grid.itemRender = UiObject("row", grid.transform).AddComponent<ItemRender>();
+            grid.itemRender = Engine.UiObject("row", grid.transform).AddComponent<ItemRender>();
             grid.itemRender.gameObject.SetActive(false);
         }
         Resources.Add("Texas/TPTGameRank/TPTGameRank", prefab);
 
-        GameObject reward = UiObject("RewardAniPanel");
+        GameObject reward = Engine.UiObject("RewardAniPanel");
         reward.SetActive(false);
         RewardAniPanel panel = reward.AddComponent<RewardAniPanel>();
-        panel.giftNames = new[] { UiObject("name", reward.transform).AddComponent<Text>() };
-        panel.giftImages = new[] { UiObject("icon", reward.transform).AddComponent<ImageDownload>() };
-        panel.okBtn = UiObject("ok", reward.transform);
+        panel.giftNames = new[] { Engine.UiObject("name", reward.transform).AddComponent<Text>() };
+        panel.giftImages = new[] { Engine.UiObject("icon", reward.transform).AddComponent<ImageDownload>() };
+        panel.okBtn = Engine.UiObject("ok", reward.transform);
         Resources.Add(PopPanelPathConst.RewardAniPanelPath, reward);
 
-        GameObject info = UiObject("InfoPanel");
+        GameObject info = Engine.UiObject("InfoPanel");
         info.SetActive(false);
-        info.AddComponent<InfoPanel>().infoText = UiObject("text", info.transform).AddComponent<Text>();
+        info.AddComponent<InfoPanel>().infoText = Engine.UiObject("text", info.transform).AddComponent<Text>();
         Resources.Add(InfoPanel.InfoPanelPath, info);
     }
 

@@ -7,36 +7,11 @@ using Xunit;
 
 public class ViewTests
 {
-    static GameObject UiObject(string name, Transform parent = null)
-    {
-        GameObject go = new GameObject(name);
-        go.AddComponent<RectTransform>();
-        if (parent != null)
-        {
-            go.transform.SetParent(parent, false);
-        }
-        return go;
-    }
-
-    /// <summary>
-    /// The spinner prefab, engine data that the test builds as the editor would.
-    /// </summary>
-    static void PutBusyPrefab()
-    {
-        GameObject prefab = UiObject("BusyAnimation");
-        BusyAnimation busy = prefab.AddComponent<BusyAnimation>();
-        busy.m_tips = UiObject("tips", prefab.transform).AddComponent<Text>();
-        busy.m_content = UiObject("content", prefab.transform);
-        busy.m_content.AddComponent<InvisibleImage>();
-        prefab.SetActive(false);
-        Resources.Add("Texas/Common/BusyAnimation", prefab);
-    }
-
     [Fact]
     public void BusySpinnerShowsUnderCanvasAndCloses()
     {
-        PutBusyPrefab();
-        GameObject canvas = UiObject("Canvas");
+        Engine.PutBusyPrefab();
+        GameObject canvas = Engine.UiObject("Canvas");
         GameObject shown = BusyAnimation.ShowBusy(null, "wait", true);
         Assert.Same(canvas.transform, shown.transform.parent);
         Assert.Equal("wait", shown.GetComponent<BusyAnimation>().m_tips.text);
@@ -50,8 +25,8 @@ public class ViewTests
     [Fact]
     public void SceneShowsDelayedLoadingThroughTimer()
     {
-        PutBusyPrefab();
-        BaseScene scene = UiObject("scene").AddComponent<BaseScene>();
+        Engine.PutBusyPrefab();
+        BaseScene scene = Engine.UiObject("scene").AddComponent<BaseScene>();
         scene.showLoading(0.3f);
         Assert.Equal(0, scene.transform.childCount);
         Engine.Frames(5);
@@ -67,16 +42,16 @@ public class ViewTests
     public void SafeAreaAdaptersFollowTheScreenType()
     {
         SystemInfo.deviceModel = "iPhone10,3";
-        GameObject root = UiObject("root");
+        GameObject root = Engine.UiObject("root");
         CanvasScaler scaler = root.AddComponent<CanvasScaler>();
         scaler.matchWidthOrHeight = 0.5f;
-        GameObject panel = UiObject("panel", root.transform);
+        GameObject panel = Engine.UiObject("panel", root.transform);
         panel.AddComponent<SafeAreaRootAdapter>();
-        GameObject bg = UiObject("bg", root.transform);
+        GameObject bg = Engine.UiObject("bg", root.transform);
         bg.AddComponent<ScreenBgScaler>();
-        GameObject stretch = UiObject("stretch", root.transform);
+        GameObject stretch = Engine.UiObject("stretch", root.transform);
         stretch.AddComponent<ScreenBgBottomStretch>();
-        GameObject bar = UiObject("bar", root.transform);
+        GameObject bar = Engine.UiObject("bar", root.transform);
         bar.AddComponent<SafeAreaPosYAdapter>();
 
         Assert.Equal(1, scaler.matchWidthOrHeight);
@@ -105,7 +80,7 @@ public class ViewTests
     public void SpriteTextsLayOutOneImagePerKnownCharacter()
     {
         Sprite one = Letter(10), two = Letter(12);
-        TexasGame.ImageText text = UiObject("text").AddComponent<TexasGame.ImageText>();
+        TexasGame.ImageText text = Engine.UiObject("text").AddComponent<TexasGame.ImageText>();
         text.charSpritePairs = new[] { new TexasGame.ImageText.CharSpritePair { letterChar = "1", letterSprite = one }, new TexasGame.ImageText.CharSpritePair { letterChar = "2", letterSprite = two } };
         text.itemWidth = 20;
         text.mText = "1x21";
@@ -117,7 +92,7 @@ public class ViewTests
         Engine.Frames(1);
         Assert.Single(text.transform.GetChild(0).GetComponentsInChildren<Image>());
 
-        Texas.ImageTextTexas texas = UiObject("texas").AddComponent<ImageTextMTTSNGJieSuan>();
+        Texas.ImageTextTexas texas = Engine.UiObject("texas").AddComponent<ImageTextMTTSNGJieSuan>();
         texas.charSpritePairs = new[] { new Texas.ImageTextTexas.CharSpritePair { letterChar = "1", letterSprite = one }, new Texas.ImageTextTexas.CharSpritePair { letterChar = "2", letterSprite = two } };
         ((ImageTextMTTSNGJieSuan)texas).longNumScale = 0.5f;
         Engine.Frames(1);
@@ -144,13 +119,13 @@ public class ViewTests
     [Fact]
     public void ItemRendersDataAndMaterialSetterAppliesOnStart()
     {
-        Item item = UiObject("item").AddComponent<Item>();
+        Item item = Engine.UiObject("item").AddComponent<Item>();
         item.data = "a";
         Engine.Frames(1);
         item.data = "b";
         Assert.Equal(new object[] { "a", "a", "b" }, item.drawn);
 
-        GameObject go = UiObject("img");
+        GameObject go = Engine.UiObject("img");
         Image image = go.AddComponent<Image>();
         ImageMatSetter setter = go.AddComponent<ImageMatSetter>();
         Material material = new Material();
