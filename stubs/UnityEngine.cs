@@ -7,6 +7,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Text.Json;
 
 namespace UnityEngine
 {
@@ -966,9 +967,10 @@ namespace UnityEngine
     }
 
     /// <summary>
-    /// Assets by path. Text goes from a Resources folder on disk beside the program; what is engine
-    /// data (prefabs, sprites, materials) is a blank object of the type asked for, unless a host
-    /// or a test has put one at that path with Add.
+    /// Assets by path, from a Resources folder on disk beside the program: text, and prefabs saved
+    /// as .prefab files (see PrefabFile), each built once and kept. Other engine data (sprites,
+    /// materials) is a blank object of the type asked for, unless a host or a test has put one at
+    /// that path with Add.
     /// </summary>
     public static class Resources
     {
@@ -996,6 +998,13 @@ namespace UnityEngine
             {
                 return asset;
             }
+            string prefab = System.IO.Path.Combine(AppContext.BaseDirectory, "Resources", path + ".prefab");
+            if ((systemTypeInstance == typeof(GameObject) || systemTypeInstance == typeof(Object)) && System.IO.File.Exists(prefab))
+            {
+                asset = PrefabFile.Build(System.IO.File.ReadAllText(prefab));
+                s_Assets[path] = asset;
+                return asset;
+            }
             if (systemTypeInstance == typeof(TextAsset) || systemTypeInstance == typeof(Object))
             {
                 foreach (string ext in new string[] { ".txt", ".bytes", ".json" })
@@ -1016,6 +1025,92 @@ namespace UnityEngine
                 : (Object)Activator.CreateInstance(systemTypeInstance, true);
             blank.name = System.IO.Path.GetFileName(path);
             return blank;
+        }
+    }
+
+    /// <summary>
+    /// A prefab saved as JSON, the editor's part: an object is {"name", "active" (true when left
+    /// out), "components": {type name: {field: value}}, "children": [objects]}. Engine types are
+    /// named by their full name, the project's with their assembly ("Texas.InfoPanel, CalvaLor").
+    /// A field that holds an object or a component gives the path of that object in the prefab
+    /// ("" for the root, "a/b" for a child of a child); an array is a JSON array; any other value
+    /// is plain JSON, a struct such as Vector2 as {"x": 1, "y": 2}. The built prefab is outside the
+    /// scene until Instantiate copies it.
+    /// </summary>
+    internal static class PrefabFile
+    {
+        private static JsonSerializerOptions s_Options = new JsonSerializerOptions { IncludeFields = true };
+
+        public static GameObject Build(string json)
+        {
+            using (JsonDocument doc = JsonDocument.Parse(json))
+            {
+                List<KeyValuePair<Component, JsonElement>> fields = new List<KeyValuePair<Component, JsonElement>>();
+                GameObject root = BuildObject(doc.RootElement, null, fields);
+                // Fields are set once every object stands, so that they can point at any of them.
+                foreach (KeyValuePair<Component, JsonElement> pair in fields)
+                {
+                    foreach (JsonProperty field in pair.Value.EnumerateObject())
+                    {
+                        FieldInfo f = pair.Key.GetType().GetField(field.Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                        f.SetValue(pair.Key, Value(field.Value, f.FieldType, root));
+                    }
+                }
+                return root;
+            }
+        }
+
+        private static GameObject BuildObject(JsonElement e, Transform parent, List<KeyValuePair<Component, JsonElement>> fields)
+        {
+            GameObject go = new GameObject(e.GetProperty("name").GetString(), false);
+            JsonElement part;
+            if (e.TryGetProperty("components", out part))
+            {
+                foreach (JsonProperty c in part.EnumerateObject())
+                {
+                    fields.Add(new KeyValuePair<Component, JsonElement>(go.AddComponent(Type.GetType(c.Name, true)), c.Value));
+                }
+            }
+            if (parent != null)
+            {
+                go.transform.SetParent(parent, false);
+            }
+            if (e.TryGetProperty("active", out part))
+            {
+                go.SetActive(part.GetBoolean());
+            }
+            if (e.TryGetProperty("children", out part))
+            {
+                foreach (JsonElement child in part.EnumerateArray())
+                {
+                    BuildObject(child, go.transform, fields);
+                }
+            }
+            return go;
+        }
+
+        private static object Value(JsonElement v, Type type, GameObject root)
+        {
+            if (type.IsArray)
+            {
+                Array array = Array.CreateInstance(type.GetElementType(), v.GetArrayLength());
+                int i = 0;
+                foreach (JsonElement item in v.EnumerateArray())
+                {
+                    array.SetValue(Value(item, type.GetElementType(), root), i++);
+                }
+                return array;
+            }
+            if (!typeof(Object).IsAssignableFrom(type))
+            {
+                return JsonSerializer.Deserialize(v.GetRawText(), type, s_Options);
+            }
+            Transform t = root.transform;
+            foreach (string name in v.GetString().Split(new char[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                t = t.children.Find(child => child.name == name);
+            }
+            return type == typeof(GameObject) ? (object)t.gameObject : t.gameObject.components.Find(c => type.IsInstanceOfType(c));
         }
     }
 

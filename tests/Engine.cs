@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics;
-using IxlaRio;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 
 // The engine stand-in and the client's singletons are shared by the whole process.
@@ -49,19 +47,5 @@ static class Engine
             go.transform.SetParent(parent, false);
         }
         return go;
-    }
-
-    /// <summary>
-    /// The spinner prefab, engine data that a test builds as the editor would.
-    /// </summary>
-    public static void PutBusyPrefab()
-    {
-        GameObject prefab = UiObject("BusyAnimation");
-        BusyAnimation busy = prefab.AddComponent<BusyAnimation>();
-        busy.m_tips = UiObject("tips", prefab.transform).AddComponent<Text>();
-        busy.m_content = UiObject("content", prefab.transform);
-        busy.m_content.AddComponent<InvisibleImage>();
-        prefab.SetActive(false);
-        Resources.Add("Texas/Common/BusyAnimation", prefab);
     }
 }

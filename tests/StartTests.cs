@@ -29,6 +29,8 @@ public class StartTests
             GameObject root = new GameObject("GameSystem");
             GameSystem system = root.AddComponent<GameSystem>();
             Assert.Equal(2L, system.luaState.DoString<long>("return 1 + 1"));
+            // The build's settings ship beside the program.
+            Assert.Contains("HttpServerDomain=", Resources.Load<TextAsset>("BuildConfig").text);
             Engine.Frames(1);
             Assert.Same(root.GetComponent<TKKeyEventManager>(), TKKeyEventManager.instance);
             Assert.Equal((long)ModelEvent.OnMTTFinish, system.luaState.DoString<long>("return IxlaRio.ModelEvent.OnMTTFinish"));

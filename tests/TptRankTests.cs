@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using GameServerStandIn;
 using IxlaRio;
 using MiniGame;
@@ -11,7 +10,6 @@ using MiniGameLuaProto;
 using Texas;
 using TexasGame;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 using Object = UnityEngine.Object;
 
@@ -26,7 +24,6 @@ public class TptRankTests : IDisposable
         LoginModel.instance.uin = 10001;
         UserData.Instance.m_tUserGameInfo = new TUserGameInfo { strName = "ann" };
         canvas = Engine.UiObject("Canvas");
-        PutPrefabs();
         TptGameRankModel.instance.rankReset();
         // The lobby's Lua button answer: both boards on, with their ids and reward tiers.
         TGetLuaButtonRsp button = new TGetLuaButtonRsp { mapRankInfo = new Dictionary<int, List<TRankDetailDescInfo>> { { 0, Desc(7) }, { 1, Desc(8) } } };
@@ -73,55 +70,6 @@ public class TptRankTests : IDisposable
     {
         THttpPackage sent = (THttpPackage)server.requests[server.requests.Count - 1];
         return ProtoUtil.BytesToJceStruct<T>(sent.vecData.ToArray());
-    }
-
-    /// <summary>
-    /// The prefabs, engine data that the test builds as the editor would: the spinner, the rank
-    /// view with a child for each UI field (three for an array), the reward and message panels.
-    /// </summary>
-    static void PutPrefabs()
-    {
-        Engine.PutBusyPrefab();
-        GameObject prefab = Engine.UiObject("TPTGameRank");
-        prefab.SetActive(false);
-        GameTPTRankView view = prefab.AddComponent<GameTPTRankView>();
-        foreach (FieldInfo f in typeof(GameTPTRankView).GetFields(BindingFlags.Public | BindingFlags.Instance))
-        {
-            Type t = f.FieldType.IsArray ? f.FieldType.GetElementType() : f.FieldType;
-            if (!typeof(Object).IsAssignableFrom(t))
-            {
-                continue;
-            }
-            Array slots = Array.CreateInstance(t, 3);
-            for (int i = 0; i < slots.Length; i++)
-            {
-                GameObject go = Engine.UiObject(f.Name + i, prefab.transform);
-                slots.SetValue(t == typeof(GameObject) ? (object)go : go.AddComponent(t), i);
-            }
-            f.SetValue(view, f.FieldType.IsArray ? slots : slots.GetValue(0));
-        }
-        view.selfRankName.GetComponent<RectTransform>().sizeDelta = new Vector2(200, 30);
-        view.DrawRewardBtn.gameObject.AddComponent<Image>();
-        view.DrawRewardBtn.gameObject.AddComponent<TweenBtnScale>();
-        foreach (BaseGrid grid in new[] { view.ActiveTabGrid, view.RichTabGrid })
-        {
-            grid.itemRender = Engine.UiObject("row", grid.transform).AddComponent<ItemRender>();
-            grid.itemRender.gameObject.SetActive(false);
-        }
-        Resources.Add("Texas/TPTGameRank/TPTGameRank", prefab);
-
-        GameObject reward = Engine.UiObject("RewardAniPanel");
-        reward.SetActive(false);
-        RewardAniPanel panel = reward.AddComponent<RewardAniPanel>();
-        panel.giftNames = new[] { Engine.UiObject("name", reward.transform).AddComponent<Text>() };
-        panel.giftImages = new[] { Engine.UiObject("icon", reward.transform).AddComponent<ImageDownload>() };
-        panel.okBtn = Engine.UiObject("ok", reward.transform);
-        Resources.Add(PopPanelPathConst.RewardAniPanelPath, reward);
-
-        GameObject info = Engine.UiObject("InfoPanel");
-        info.SetActive(false);
-        info.AddComponent<InfoPanel>().infoText = Engine.UiObject("text", info.transform).AddComponent<Text>();
-        Resources.Add(InfoPanel.InfoPanelPath, info);
     }
 
     static GameTPTRankView Open()

@@ -10,7 +10,6 @@ public class ViewTests
     [Fact]
     public void BusySpinnerShowsUnderCanvasAndCloses()
     {
-        Engine.PutBusyPrefab();
         GameObject canvas = Engine.UiObject("Canvas");
         GameObject shown = BusyAnimation.ShowBusy(null, "wait", true);
         Assert.Same(canvas.transform, shown.transform.parent);
@@ -25,7 +24,6 @@ public class ViewTests
     [Fact]
     public void SceneShowsDelayedLoadingThroughTimer()
     {
-        Engine.PutBusyPrefab();
         BaseScene scene = Engine.UiObject("scene").AddComponent<BaseScene>();
         scene.showLoading(0.3f);
         Assert.Equal(0, scene.transform.childCount);

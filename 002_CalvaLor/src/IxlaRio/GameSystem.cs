@@ -1,4 +1,5 @@
 using LuaInterface;
+using MiniGame.TPTRank;
 using MsgDef;
 using Texas;
 using UnityEngine;
@@ -22,6 +23,8 @@ namespace IxlaRio
             gameObject.AddComponent<TKKeyEventManager>();
             gameObject.AddComponent<SkeletonDataManager>();
             LocalNotifyModel.Instance.Init();
+            // Made now, so that the Lua button answer, which tells the rank boards, reaches it.
+            TptGameRankModel.instance.rankReset();
             luaState = new LuaState();
             LuaBinder.Bind(luaState);
             TKLog.Debug("GameSystem", "runtime up, Lua bound");
