@@ -63,6 +63,12 @@ public class ViewTests
         Assert.Equal(0, panel.GetComponent<RectTransform>().offsetMin.x);
         Assert.Equal(0, bg.GetComponent<RectTransform>().offsetMin.x);
         Assert.Equal(40, bar.transform.localPosition.y);
+
+        // The scaler's default width match of 0 comes back too.
+        scaler.matchWidthOrHeight = 0;
+        SpecialScreenAdapter.SetScreenType(SpecialScreenAdapter.SpecialScreenType.iPhone_X);
+        SpecialScreenAdapter.SetScreenType(SpecialScreenAdapter.SpecialScreenType.Normal);
+        Assert.Equal(0, scaler.matchWidthOrHeight);
         Object.Destroy(root);
     }
 

@@ -7,10 +7,12 @@ namespace CalvaLor
     public class SafeAreaRootAdapter : SpecialScreenAdapter
     {
         /// <summary>
-        /// Shared by all instances. A value of 0 means nothing was saved, so a saved match of 0 is
-        /// never restored.
+        /// Shared by all instances. Only restored once a value has been saved, so a saved match of 0
+        /// is restored too.
         /// </summary>
         public static float _matchWidthOrHeight = 0;
+
+        private static bool _hasSavedMatch = false;
 
         public override void ProcessSpecialScreen(SpecialScreenType screenType, SafeArea safeArea)
         {
@@ -37,6 +39,7 @@ namespace CalvaLor
                 // Saves the old value before forcing height match (1), so RestoreRootScale can put
                 // it back.
                 _matchWidthOrHeight = cs.matchWidthOrHeight;
+                _hasSavedMatch = true;
                 cs.matchWidthOrHeight = 1;
             }
 
@@ -53,7 +56,7 @@ namespace CalvaLor
             CanvasScaler cs = base.GetComponentInParent<CanvasScaler>();
 
             //如果有记录值，则还原
-            if (cs != null && _matchWidthOrHeight != 0)
+            if (cs != null && _hasSavedMatch)
             {
                 cs.matchWidthOrHeight = _matchWidthOrHeight;
             }
