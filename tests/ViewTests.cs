@@ -16,8 +16,11 @@ public class ViewTests
         Assert.Equal("wait", shown.GetComponent<BusyAnimation>().m_tips.text);
         Assert.True(shown.GetComponent<BusyAnimation>().m_content.GetComponent<InvisibleImage>().enabled);
 
-        BusyAnimation.CloseBusy();
+        GameObject again = BusyAnimation.ShowBusy();
         Assert.True(shown == null);
+
+        BusyAnimation.CloseBusy();
+        Assert.True(again == null);
         Object.Destroy(canvas);
     }
 

@@ -77,6 +77,7 @@ namespace IxlaRio
             }
             if (father == null)
             {
+                CloseBusy();
                 _currShow = target;
             }
             return target;
