@@ -174,6 +174,34 @@ public class FrameworkTests
         Assert.Equal(new[] { 1, 2, 3 }, log);
     }
 
+    IEnumerator Count(List<int> log, int n)
+    {
+        while (true)
+        {
+            log.Add(n);
+            yield return null;
+        }
+    }
+
+    IEnumerator Stop(IEnumerator other)
+    {
+        CoroutineManager.instance.StopCoroutine(other);
+        yield break;
+    }
+
+    [Fact]
+    public void CoroutineStoppedDuringAStepLeavesTheOthersRunning()
+    {
+        List<int> log = new List<int>();
+        IEnumerator first = Count(log, 1);
+        CoroutineManager.instance.StartCoroutine(first);
+        CoroutineManager.instance.StartCoroutine(Stop(first));
+        IEnumerator third = CoroutineManager.instance.StartCoroutine(Count(log, 3));
+        Engine.Frames(2);
+        Assert.Equal(new[] { 1, 3, 3 }, log);
+        CoroutineManager.instance.StopCoroutine(third);
+    }
+
     class Back : KeyEventInterface
     {
         public List<string> log;

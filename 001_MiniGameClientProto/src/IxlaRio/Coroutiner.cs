@@ -60,6 +60,7 @@ namespace IxlaRio
 
         List<IEnumerator> m_enumerators = new List<IEnumerator>();
         List<IEnumerator> m_enumeratorsBuffer = new List<IEnumerator>();
+        bool m_stepping = false;
 
         void Awake()
         {
@@ -81,8 +82,13 @@ namespace IxlaRio
             // Count is re-read each pass, so enumerators started during a step are appended and
             // run in the same frame; a new enumerator gets its first MoveNext on the next
             // LateUpdate.
+            m_stepping = true;
             for (int i = 0; i < m_enumerators.Count; ++i)
             {
+                if (m_enumeratorsBuffer.Contains(m_enumerators[i]))
+                {
+                    continue;
+                }
                 if (m_enumerators[i].Current is ICoroutiner)
                 {
                     ICoroutiner coroutiner = m_enumerators[i].Current as ICoroutiner;
@@ -99,7 +105,9 @@ namespace IxlaRio
                 }
             }
 
-            // Finished enumerators are removed after the loop so removal does not shift indices
+            m_stepping = false;
+
+            // Finished and stopped enumerators are removed after the loop so removal does not shift indices
             // mid-iteration.
             for (int i = 0; i < m_enumeratorsBuffer.Count; ++i)
             {
@@ -119,7 +127,14 @@ namespace IxlaRio
         {
             if (m_enumerators.Contains(enumerator))
             {
-                m_enumerators.Remove(enumerator);
+                if (m_stepping)
+                {
+                    m_enumeratorsBuffer.Add(enumerator);
+                }
+                else
+                {
+                    m_enumerators.Remove(enumerator);
+                }
             }
         }
 
