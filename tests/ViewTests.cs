@@ -109,6 +109,9 @@ public class ViewTests
         Assert.Equal(4, letters.Length);
         Assert.Equal(new Vector2(44, 20), texas.GetComponent<RectTransform>().sizeDelta);
         Assert.Equal(new[] { 1f, 0.5f, 0.5f, 1f }, System.Array.ConvertAll(letters, i => i.transform.localScale.x));
+        texas.text = "x2";
+        Engine.Frames(1);
+        Assert.Equal(two, Assert.Single(texas.GetComponentsInChildren<Image>()).sprite);
         Object.Destroy(text.gameObject);
         Object.Destroy(texas.gameObject);
     }

@@ -154,12 +154,14 @@ namespace Texas
 		
 		protected override void Update()
 		{
+#if IMAGE_TEXT_DEBUG
 			if (Input.GetKeyDown(KeyCode.A))
 			{
 				text = UnityEngine.Random.Range(1, 200000).ToString();
 
 				fontColor = new Color(UnityEngine.Random.Range(0f, 1f), UnityEngine.Random.Range(0f, 1f), UnityEngine.Random.Range(0f, 1f), UnityEngine.Random.Range(0f, 1f));
 			}
+#endif
 		}
 
 		protected override void UpdateView()
@@ -192,6 +194,7 @@ namespace Texas
 			// Starts from the current height, so the height never drops below it.
 			float maxHeight = this.GetComponent<RectTransform>().sizeDelta.y;
 			HorizontalLayoutGroup group = GetComponent<HorizontalLayoutGroup>();
+			int imageCount = 0;
 			for (int i = 0; i < _text.Length; i++)
 			{
 				if (charSpriteDic.ContainsKey(_text[i]))
@@ -209,13 +212,13 @@ namespace Texas
 						totalImageWidth += sprite.textureRect.width + group.spacing;
 						maxHeight = Mathf.Max(maxHeight, sprite.textureRect.height);
 					}
-					// Images are indexed by the character's position in _text, not by the count of
-					// matched characters.
-					AddOrSetImage(i, sprite);
+					// Images are indexed by the count of matched characters, not by the character's
+					// position in _text.
+					AddOrSetImage(imageCount++, sprite);
 				}
 			}
 
-			TrimImages(_text.Length);
+			TrimImages(imageCount);
 
 			this.GetComponent<RectTransform>().sizeDelta = new Vector2(totalImageWidth, maxHeight);
 
