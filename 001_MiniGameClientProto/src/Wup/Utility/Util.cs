@@ -21,17 +21,18 @@ namespace Wup.Utility
 
         public static byte[] CharArray2Bytes(char[] chars)
         {
-            // The result has exactly chars.Length slots, one per input char.
+            // The result has one slot per input char, plus one more for each char above 0xFF.
             byte[] byteArray = new byte[chars.Length];
+            int pos = 0;
             for (int idx = 0; idx < chars.Length; ++idx)
             {
                 char value = chars[idx];
-                byteArray[idx] = (byte)value;
+                byteArray[pos++] = (byte)value;
                 value >>= 8;
                 if (value > (char)0)
                 {
-                    ++idx;
-                    byteArray[idx] = (byte)value;
+                    Array.Resize(ref byteArray, byteArray.Length + 1);
+                    byteArray[pos++] = (byte)value;
                 }
             }
             return byteArray;
@@ -58,7 +59,7 @@ namespace Wup.Utility
                 {
                     str += Encoding.UTF8.GetString(bytes, 0, idx[0]);
                 }
-                str += (char)idx[0];
+                str += (char)bytes[idx[0]];
             }
             for (int i = 1; i < idx.Count; ++i)
             {
@@ -67,7 +68,7 @@ namespace Wup.Utility
                 {
                     str += Encoding.UTF8.GetString(bytes, idx[i - 1] + 1, len);
                 }
-                str += (char)idx[i];
+                str += (char)bytes[idx[i]];
             }
 
             int j = 0;
