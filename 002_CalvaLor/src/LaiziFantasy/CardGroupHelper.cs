@@ -368,7 +368,12 @@ namespace LaiziFantasy
                 return false;
             }
 
-            // Only laziCount 0, 1 and 2 are handled; any other value reaches the final false.
+            // Three or more laziCount cards can always complete a full house with the other cards.
+            if (handCardData.laziCount >= 3)
+            {
+                return true;
+            }
+
             if (handCardData.laziCount == 0)
             {
                 if (handCardData.sameNumCountDict[2] >= 2 && handCardData.sameNumCountDict[3] >= 1)
