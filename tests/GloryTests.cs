@@ -138,7 +138,7 @@ public class GloryTests : IDisposable
         Assert.True(((GetGloryShowInfoMsg)posted.Single()).flag.isOK);
 
         // The claimed 10 is passed; the scan stops at 50, not reached. The done task and the
-        // non-glory one have no line.
+        // non-glory one have no line, but the done task's badge is built and reached.
         CGloryRewardItemProp reward = GloryViewModel.Instance.getGloryRewardItemPropList(7).Single();
         Assert.Equal(E_GLORY_TYPE.E_GLORY_TYPE_FH, reward.eGloryType);
         Assert.Equal(E_GLORY_REWARD_STAT.GLORY_REWARD_STAT_WIP, reward.eStat);
@@ -148,8 +148,8 @@ public class GloryTests : IDisposable
 
         Dictionary<E_GLORY_TYPE, List<CGloryIconItemProp>> first = GloryViewModel.Instance.getGloryIconItemPorpMap(7);
         Assert.Equal(new[] { true, false, false }, first[E_GLORY_TYPE.E_GLORY_TYPE_FH].Select(b => b.isReached));
-        Assert.Empty(first[E_GLORY_TYPE.E_GLORY_TYPE_JJ]);
-        Assert.Equal(0, GloryViewModel.Instance.getHighestGlorys(7).Single().iGloryIndex);
+        Assert.True(first[E_GLORY_TYPE.E_GLORY_TYPE_JJ].Single().isReached);
+        Assert.Equal(new[] { E_GLORY_TYPE.E_GLORY_TYPE_FH, E_GLORY_TYPE.E_GLORY_TYPE_JJ }, GloryViewModel.Instance.getHighestGlorys(7).Select(b => b.eGloryType).OrderBy(t => t));
 
         // A later progress answer rebuilds with the config kept: 50 is reached and claimable.
         AnswerProgress(7, Progress(wins, 60, 1), Progress(done, 5000, 1));

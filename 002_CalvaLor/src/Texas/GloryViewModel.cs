@@ -422,12 +422,8 @@ namespace Texas
                     }
                 }
 
-                // A DONE task adds no badges and no reward entry, so its badges are also left out
-                // of the totals and highest-badge picks.
-                if (rewardItemProp.eStat == E_GLORY_REWARD_STAT.GLORY_REWARD_STAT_DONE)
-                {
-                    continue; // 仅展示可领取和进行中的任务
-                }
+                // A DONE task adds its badges but no reward entry.
+                bool isDone = rewardItemProp.eStat == E_GLORY_REWARD_STAT.GLORY_REWARD_STAT_DONE;
 
                 gloryIndex = 0;
 
@@ -491,7 +487,10 @@ namespace Texas
                     }
                 }
                 
-                m_vGloryRewardItemProps.Add(rewardItemProp);
+                if (!isDone)
+                {
+                    m_vGloryRewardItemProps.Add(rewardItemProp); // 仅展示可领取和进行中的任务
+                }
             }
 
             genHigestGloryData();
@@ -519,7 +518,7 @@ namespace Texas
         }
 
         /// <summary>
-        /// Totals count only badges that were built, which excludes DONE tasks. The highest badge
+        /// Totals count only badges that were built. The highest badge
         /// per category is the last reached one in list order, so this relies on sections being in
         /// ascending order.
         /// </summary>
